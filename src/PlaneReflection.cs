@@ -16,8 +16,8 @@ public class PlaneReflection : MonoBehaviour {
 
 	void Update(){
 		Position = Minecam.transform.position;
-		// Mirrors across world height zero only: a camera at y = 3 renders from y = -3.
-		Position.y *= -1;
+		// Mirrors across this plane's own height.
+		Position.y = 2 * transform.position.y - Position.y;
 
 		refcam.transform.position = Position;
 		refcam.RenderToCubemap(Reflection);
