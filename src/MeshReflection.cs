@@ -4,13 +4,13 @@ using UnityEngine;
 public class MeshReflection : MonoBehaviour {
 
 	private Camera refcam;
-	private Camera Minecam;
+	private Camera MainCam;
 	private Cubemap Reflection;
 
 	void Start(){
 		refcam = GameObject.Find("MeshReflectionCamera").camera;
 		Reflection = new Cubemap(512, TextureFormat.ARGB32, false);
-		Minecam = Camera.main;
+		MainCam = Camera.main;
 	}
 
 	void Update(){

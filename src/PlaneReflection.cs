@@ -4,18 +4,18 @@ using UnityEngine;
 public class PlaneReflection : MonoBehaviour {
 
 	private Camera refcam;
-	private Camera Minecam;
+	private Camera MainCam;
 	private Cubemap Reflection;
 	private Vector3 Position;
 
 	void Start(){
 		refcam = GameObject.Find("PlaneReflectionCamera").camera;
 		Reflection = new Cubemap(512, TextureFormat.ARGB32, false);
-		Minecam = Camera.main;
+		MainCam = Camera.main;
 	}
 
 	void Update(){
-		Position = Minecam.transform.position;
+		Position = MainCam.transform.position;
 		// Mirrors across this plane's own height.
 		Position.y = 2 * transform.position.y - Position.y;
 
